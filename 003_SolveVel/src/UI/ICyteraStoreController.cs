@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.Events;
+using SolveVel.Core;
+using SolveVel.Core.StateMachine;
+
+namespace SolveVel.UI
+{
+	public interface ICyteraStoreController
+	{
+		/// <summary>
+		/// The method names suggest the loading modal is shown and hidden explicitly, with
+		/// onLoadingModalLoadComplete receiving the prefab and the path it was loaded from.
+		/// </summary>
+		CyteraStoreTrayAnimator GetTrayAnimator();
+
+		void OnCloseClicked();
+		void ShowLoadingModal();
+		void HideLoadingModal();
+		void onLoadingModalLoadComplete(string Path, GameObject loadingModalPrefab);
+	}
+}
