@@ -58,8 +58,7 @@ namespace SolveVel
 				KochavaManager.Configure(kochavaConfig);
 				//Initialize Kochava.
 				KochavaManager.Init();
-				// The wrapper is flagged not initialized even after the manager's Init call.
-				newService.IsInitialized = false;
+				newService.IsInitialized = true;
 
 				// track how many days the player has played
 				int numDaysPlayed = MobileNetwork.Service.Get<GameSettings>().NumDaysPlayed.GetValue();

@@ -1,4 +1,4 @@
-using Cytera.Valrevex.Common.DataModel;
+using Cytera.Kelowna.Common.DataModel;
 
 namespace SolveVel.Core
 {

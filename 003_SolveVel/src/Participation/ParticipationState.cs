@@ -1,5 +1,3 @@
-using SolveVel.Drawing;
-using SolveVel.Interactables;
 using SolveVel.UI;
 
 

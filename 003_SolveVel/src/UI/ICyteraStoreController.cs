@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.Events;
 using SolveVel.Core;
-using SolveVel.Core.StateMachine;
 
 namespace SolveVel.UI
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using SolveVel.Core;
 using SolveVel.Analytics;
-using SolveVel.Drawing;
-using SolveVel.Interactables;
 
 namespace SolveVel.MiniGames.BlockAndLock
 {

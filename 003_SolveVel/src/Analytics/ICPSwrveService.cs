@@ -1,0 +1,7 @@
+namespace SolveVel.Analytics
+{
+	public interface ICPSwrveService
+	{
+		void Action(string name, string action);
+	}
+}

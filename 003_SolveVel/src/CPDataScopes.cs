@@ -1,0 +1,7 @@
+namespace SolveVel
+{
+	public enum CPDataScopes
+	{
+		Global
+	}
+}

@@ -1,0 +1,6 @@
+namespace SolveVel.Rewards
+{
+	public class DReward
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SolveVel.Tags
+{
+	public class BaseTagMatcher
+	{
+	}
+}

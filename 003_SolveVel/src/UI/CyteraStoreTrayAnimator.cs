@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace SolveVel.UI
+{
+	public class CyteraStoreTrayAnimator : MonoBehaviour
+	{
+	}
+}

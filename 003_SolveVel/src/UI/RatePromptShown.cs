@@ -1,0 +1,6 @@
+namespace SolveVel.UI
+{
+	public struct RatePromptShown
+	{
+	}
+}

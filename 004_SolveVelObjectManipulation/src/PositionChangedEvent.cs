@@ -1,0 +1,6 @@
+namespace SolveVel.ObjectManipulation.ObjectManipulationEvents
+{
+    public struct PositionChangedEvent
+    {
+    }
+}

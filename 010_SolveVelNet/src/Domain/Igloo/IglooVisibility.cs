@@ -1,0 +1,6 @@
+namespace SolveVel.Net.Domain.Igloo
+{
+	public enum IglooVisibility
+	{
+	}
+}

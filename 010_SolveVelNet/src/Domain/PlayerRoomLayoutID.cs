@@ -1,0 +1,7 @@
+namespace SolveVel.Net.Domain
+{
+	public struct PlayerRoomLayoutID
+	{
+		public long playerRoomId;
+	}
+}

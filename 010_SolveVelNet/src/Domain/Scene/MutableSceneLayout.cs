@@ -1,0 +1,6 @@
+namespace SolveVel.Net.Domain.Scene
+{
+	public class MutableSceneLayout
+	{
+	}
+}

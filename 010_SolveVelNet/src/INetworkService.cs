@@ -1,0 +1,9 @@
+namespace SolveVel.Net
+{
+	using SolveVel.Net.Client;
+
+	public interface INetworkService
+	{
+		void Initialize(SolveVelClient solveVelClient);
+	}
+}

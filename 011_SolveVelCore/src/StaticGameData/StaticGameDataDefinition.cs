@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace SolveVel.Core.StaticGameData
+{
+    public class StaticGameDataDefinition : ScriptableObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace SolveVel.Core.StaticGameData
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public class StaticGameDataDefinitionIdAttribute : Attribute
+    {
+    }
+}

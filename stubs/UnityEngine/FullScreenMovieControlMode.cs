@@ -1,0 +1,9 @@
+// Stands in for the engine's FullScreenMovieControlMode.
+namespace UnityEngine
+{
+	public enum FullScreenMovieControlMode
+	{
+		Full,
+		CancelOnInput
+	}
+}

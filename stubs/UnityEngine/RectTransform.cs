@@ -1,0 +1,7 @@
+// Stands in for the engine's RectTransform; no layout is done here.
+namespace UnityEngine
+{
+	public class RectTransform : Component
+	{
+	}
+}
