@@ -45,9 +45,7 @@ namespace SolveVel.Cinematography
 			// Zoom is always measured from the field of view captured in Awake, not the current
 			// one, so repeated events don't accumulate. For example, 60 start, Factor 0.5,
 			// ZoomAmount 20 gives 50.
-			float fieldOfViewUpdate = ( startingFOV ) - zoomStep;
-			
-			zoomCamera.fieldOfView = fieldOfViewUpdate;
+			zoomCamera.fieldOfView = startingFOV - zoomStep;
 			
 			return false;
 		}

@@ -36,7 +36,7 @@ namespace SolveVel.Core
 		public InputEvents.MoveInputMapEvent? CalculateMoveEvent()
 		{
 			// Yields no move event until a JoystickAdded event has supplied a joystick.
-			return (!(virtualJoystick != null)) ? null : virtualJoystick.CalculateMoveEvent();
+			return virtualJoystick == null ? null : virtualJoystick.CalculateMoveEvent();
 		}
 
 		private bool onJoystickAdded(VirtualJoystickEvents.JoystickAdded evt)
