@@ -43,11 +43,11 @@ namespace SolveVel
 				string androidKochavaKey = MobileNetwork.BuildSettings.Get<string>(BUILD_SETTINGS_KOCHAVA_ID);
 
 				// Create new gameobject.
-				GameObject KochavaControllerObj = new GameObject();
+				GameObject kochavaControllerObj = new GameObject();
 
 				//Add component and register it as a service
-				MobileNetwork.KochavaManager KochavaManager = KochavaControllerObj.AddComponent<MobileNetwork.KochavaManager>();
-				MobileNetwork.Service.Set(KochavaManager);
+				MobileNetwork.KochavaManager kochavaManager = kochavaControllerObj.AddComponent<MobileNetwork.KochavaManager>();
+				MobileNetwork.Service.Set(kochavaManager);
 
 				//Configure Kochava
 				MobileNetwork.KochavaManager.KochavaConfiguration kochavaConfig = new MobileNetwork.KochavaManager.KochavaConfiguration();
@@ -55,9 +55,9 @@ namespace SolveVel
 				kochavaConfig.IncognitoMode = false;
 				kochavaConfig.RequestAttribution = false;
 				kochavaConfig.AppCurrency = "USD";
-				KochavaManager.Configure(kochavaConfig);
+				kochavaManager.Configure(kochavaConfig);
 				//Initialize Kochava.
-				KochavaManager.Init();
+				kochavaManager.Init();
 				newService.IsInitialized = true;
 
 				// track how many days the player has played

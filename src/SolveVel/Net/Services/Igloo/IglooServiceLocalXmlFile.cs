@@ -13,7 +13,7 @@ namespace SolveVel.Net.Services.Igloo
 	// Service that uses a single "layout.xml" file stored in the persistent data path.
 	internal class IglooServiceLocalXmlFile : IIglooService, INetworkService
 	{
-		private const string name = "layout.xml";
+		private const string LAYOUT_FILE_NAME = "layout.xml";
 
 		public IglooServiceLocalXmlFile()
 		{
@@ -28,7 +28,7 @@ namespace SolveVel.Net.Services.Igloo
 
 		public void GetActiveIgloo()
 		{
-			string path = System.IO.Path.Combine(Application.persistentDataPath, name);
+			string path = System.IO.Path.Combine(Application.persistentDataPath, LAYOUT_FILE_NAME);
 			// The loaded layout is dispatched as is; the service keeps no copy between calls.
 			PlayerRoomLayout layout = XmlFileSerializer.DeSerializeObject<PlayerRoomLayout>(path);
 			Service.Get<EventDispatcher>().DispatchEvent<IglooServiceEvents.IglooLoaded>(new IglooServiceEvents.IglooLoaded(layout));
@@ -45,13 +45,13 @@ namespace SolveVel.Net.Services.Igloo
 		{
 			// Load and save both build this same path, so a saved layout is the one the next load
 			// reads back.
-			string path = System.IO.Path.Combine(Application.persistentDataPath, name);
+			string path = System.IO.Path.Combine(Application.persistentDataPath, LAYOUT_FILE_NAME);
 			XmlFileSerializer.SerializeObject(playerRoomLayout, path);
 			// No server assigns an ID here, so the posted event always carries playerRoomId 0 and
 			// reports success as true.
-			PlayerRoomLayoutID layout = default(PlayerRoomLayoutID);
-			layout.playerRoomId = 0L;
-			Service.Get<EventDispatcher>().DispatchEvent<IglooServiceEvents.IglooPosted>(new IglooServiceEvents.IglooPosted(layout, true));
+			PlayerRoomLayoutID layoutId = default(PlayerRoomLayoutID);
+			layoutId.playerRoomId = 0L;
+			Service.Get<EventDispatcher>().DispatchEvent<IglooServiceEvents.IglooPosted>(new IglooServiceEvents.IglooPosted(layoutId, true));
 		}
 
 		public void CreateIglooLayout(MutableSceneLayout sceneLayout)
